@@ -1,9 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Threading;
 using System.IO.Ports;
@@ -2740,5 +2746,1013 @@ namespace AllThumbs
             this.ResumeLayout(false);
 
         }
+
+        private readonly InputSimulator inputSimulator = new InputSimulator();
+        private readonly StringBuilder serialBuffer = new StringBuilder();
+        private readonly StringBuilder logData = new StringBuilder();
+        private readonly List<long[]> cursorMoves = new List<long[]>();
+        private readonly List<string> sipPuffSequence = new List<string>();
+        private readonly string serialCommandHint;
+        private bool loading;
+        private bool windowActive;
+        private bool pongReceived;
+        private bool accelerationOn = true;
+        private bool touching;
+        private bool scrolling;
+        private int touchX, touchY;
+        private int scrollY;
+        private Point firstTap;
+        private volatile int glideId;
+        private string breath;
+        private SipPuffAction activeAction;
+
+        public frmAllThumbs()
+        {
+            InitializeComponent();
+            this.serialCommandHint = this.txtSerialCommand.Text;
+        }
+
+        private Rectangle UpperRight
+        {
+            get { return Rectangle.FromLTRB((int)this.numUpperRightX.Value, (int)this.numUpperRightY.Value, (int)this.numUpperRightR.Value + 1, (int)this.numUpperRightB.Value + 1); }
+        }
+
+        private Rectangle LowerRight
+        {
+            get { return Rectangle.FromLTRB((int)this.numLowerRightX.Value, (int)this.numLowerRightY.Value, (int)this.numLowerRightR.Value + 1, (int)this.numLowerRightB.Value + 1); }
+        }
+
+        private ListViewItem SelectedAction
+        {
+            get { return this.lvSipPuffActions.SelectedItems.Count > 0 ? this.lvSipPuffActions.SelectedItems[0] : null; }
+        }
+
+        #region Window and settings
+
+        private void frmAllThumbs_Load(object sender, EventArgs e)
+        {
+            this.loading = true;
+            this.linkRefreshCOMPorts_LinkClicked(sender, null);
+            foreach (SettingsProperty setting in Properties.Settings.Default.Properties)
+            {
+                Control[] found = this.Controls.Find(setting.Name, true);
+                object value = Properties.Settings.Default[setting.Name];
+                if (found.Length == 0)
+                {
+                    continue;
+                }
+                if (found[0] is NumericUpDown num)
+                {
+                    num.Value = (decimal)value;
+                }
+                else if (found[0] is CheckBox chk)
+                {
+                    chk.Checked = (bool)value;
+                }
+                else if (found[0] is ComboBox cbo)
+                {
+                    cbo.SelectedItem = value;
+                }
+                else
+                {
+                    found[0].Text = (string)value;
+                }
+            }
+            this.chkEnableGlide_CheckedChanged(sender, e);
+            this.chkLowerRightTapHoldScroll_CheckedChanged(sender, e);
+            this.lblVersion.Text = "v " + Assembly.GetExecutingAssembly().GetName().Version;
+            if (Properties.Settings.Default.SipPuffActions == null)
+            {
+                Properties.Settings.Default.SipPuffActions = new List<SipPuffAction>();
+            }
+            foreach (SipPuffAction action in Properties.Settings.Default.SipPuffActions)
+            {
+                this.lvSipPuffActions.Items.Add(new ListViewItem(action.Name) { Tag = action });
+            }
+            this.loading = false;
+        }
+
+        /// <summary>
+        /// Keeps the control's value in the user setting of the same name (not while loading them).
+        /// </summary>
+        private void StoreSetting(Control control)
+        {
+            if (!this.loading)
+            {
+                Properties.Settings.Default[control.Name] = control is NumericUpDown num ? num.Value : control is CheckBox chk ? (object)chk.Checked : control.Text;
+            }
+        }
+
+        private void otherNumChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting((Control)sender);
+        }
+
+        private void frmAllThumbs_Shown(object sender, EventArgs e)
+        {
+            if (this.chkAutoConnect.Checked)
+            {
+                this.btnConnect_Click(sender, e);
+            }
+        }
+
+        private void timerInitialLoadConnect_Tick(object sender, EventArgs e)
+        {
+            this.timerInitialLoadConnect.Stop();
+            if (this.chkAutoConnect.Checked && !this.serialPort1.IsOpen)
+            {
+                this.btnConnect_Click(sender, e);
+            }
+        }
+
+        private void frmAllThumbs_Activated(object sender, EventArgs e)
+        {
+            this.windowActive = true;
+        }
+
+        private void frmAllThumbs_Deactivate(object sender, EventArgs e)
+        {
+            this.windowActive = false;
+        }
+
+        private void frmAllThumbs_Resize(object sender, EventArgs e)
+        {
+            if (this.WindowState == FormWindowState.Minimized && this.chkMinimizeToTray.Checked)
+            {
+                this.Hide();
+            }
+        }
+
+        private void notifyIcon1_MouseClick(object sender, MouseEventArgs e)
+        {
+            this.Show();
+            this.WindowState = FormWindowState.Normal;
+            this.Activate();
+        }
+
+        private void frmAllThumbs_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.chkConfirmExit.Checked && MessageBox.Show("Exit All Thumbs?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+            {
+                e.Cancel = true;
+                return;
+            }
+            this.StoreSetting(this.chkShowSerialData);
+            this.StoreSetting(this.chkShowInfo);
+            this.StoreSetting(this.chkDisableEvents);
+            Properties.Settings.Default.Save();
+            this.glideId++;
+            this.serialPort1.Close();
+        }
+
+        private void chkMinimizeToTray_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkMinimizeToTray);
+        }
+
+        private void chkConfirmExit_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkConfirmExit);
+        }
+
+        private void chkAutoConnect_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkAutoConnect);
+        }
+
+        private void chkRebootOnConnect_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkRebootOnConnect);
+            this.numRebootWait.Enabled = this.chkRebootOnConnect.Checked;
+        }
+
+        private void chkDtrEnabled_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkDtrEnabled);
+            this.serialPort1.DtrEnable = this.chkDtrEnabled.Checked;
+        }
+
+        #endregion
+
+        #region Terminal and connection
+
+        private void Log(string text)
+        {
+            this.txtLog.AppendText(text + "\r\n");
+        }
+
+        /// <summary>
+        /// Shows what the app did, when Show Event Info is on.
+        /// </summary>
+        private void Info(string text)
+        {
+            if (this.chkShowInfo.Checked)
+            {
+                this.Log(text);
+            }
+        }
+
+        /// <summary>
+        /// Sends one line to the device; false when it could not.
+        /// </summary>
+        private bool Send(string command)
+        {
+            if (!this.serialPort1.IsOpen)
+            {
+                this.Log("Not connected.");
+                return false;
+            }
+            try
+            {
+                this.serialPort1.WriteLine(command);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                this.Log("Could not send " + command + ": " + ex.Message);
+                return false;
+            }
+        }
+
+        private void linkRefreshCOMPorts_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            string port = this.cboCOMPort.Text;
+            this.cboCOMPort.Items.Clear();
+            this.cboCOMPort.Items.AddRange(SerialPort.GetPortNames());
+            this.cboCOMPort.SelectedItem = port;
+        }
+
+        private void cboCOMPort_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.cboCOMPort);
+        }
+
+        private void btnConnect_Click(object sender, EventArgs e)
+        {
+            if (this.cboCOMPort.SelectedItem == null)
+            {
+                this.Log("Choose a COM port first.");
+                return;
+            }
+            try
+            {
+                this.serialPort1.PortName = this.cboCOMPort.Text;
+                this.serialPort1.DtrEnable = this.chkDtrEnabled.Checked;
+                this.serialPort1.Open();
+            }
+            catch (Exception ex)
+            {
+                this.Log("Could not open " + this.cboCOMPort.Text + ": " + ex.Message);
+                return;
+            }
+            this.btnConnect.Enabled = false;
+            this.btnDisconnect.Enabled = true;
+            this.btnRequestDeviceInfo.Enabled = true;
+            this.Log("Connected to " + this.serialPort1.PortName + ".");
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                new Thread(this.PollSerialPort) { IsBackground = true }.Start();
+            }
+            if (this.chkRebootOnConnect.Checked)
+            {
+                this.Send("REBOOT");
+                this.timerRebootMCU.Interval = (int)this.numRebootWait.Value;
+                this.timerRebootMCU.Start();
+            }
+            else
+            {
+                this.SendDeviceSettings();
+            }
+            this.pongReceived = true;
+            this.timerEcho.Enabled = this.chkEnablePing.Checked;
+        }
+
+        /// <summary>
+        /// Mono's SerialPort never raises DataReceived: this thread reads for it while the port is open.
+        /// </summary>
+        private void PollSerialPort()
+        {
+            while (this.serialPort1.IsOpen)
+            {
+                try
+                {
+                    if (this.serialPort1.BytesToRead > 0)
+                    {
+                        this.serialPort1_DataReceived(this.serialPort1, null);
+                    }
+                }
+                catch (Exception)
+                {
+                    // the port closed meanwhile
+                }
+                Thread.Sleep(10);
+            }
+        }
+
+        private void btnDisconnect_Click(object sender, EventArgs e)
+        {
+            this.timerEcho.Stop();
+            this.timerRebootMCU.Stop();
+            this.timerADCGain.Stop();
+            this.serialPort1.Close();
+            this.btnConnect.Enabled = true;
+            this.btnDisconnect.Enabled = false;
+            this.btnRequestDeviceInfo.Enabled = false;
+            this.Log("Disconnected.");
+        }
+
+        private void timerRebootMCU_Tick(object sender, EventArgs e)
+        {
+            this.timerRebootMCU.Stop();
+            this.SendDeviceSettings();
+        }
+
+        private void SendDeviceSettings()
+        {
+            this.Send("GAIN " + this.numADCGain.Value);
+            this.Send(this.ConfigCommand());
+            this.Send("INFO");
+        }
+
+        private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        {
+            lock (this.serialBuffer)
+            {
+                this.serialBuffer.Append(this.serialPort1.ReadExisting());
+                string[] lines = this.serialBuffer.ToString().Split('\n');
+                this.serialBuffer.Clear().Append(lines[lines.Length - 1]);
+                for (int i = 0; i < lines.Length - 1; i++)
+                {
+                    this.BeginInvoke(new Action<string>(this.ProcessLine), lines[i].TrimEnd('\r'));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Handles one line from the device on the UI thread.
+        /// </summary>
+        private void ProcessLine(string line)
+        {
+            if (this.chkLogData.Checked)
+            {
+                this.logData.Append(line).Append("\r\n");
+            }
+            if (this.chkShowSerialData.Checked)
+            {
+                this.Log(line);
+            }
+            string[] fields = line.Split(' ');
+            try
+            {
+                switch (fields[0])
+                {
+                    case "T":
+                        this.Touch(int.Parse(fields[1]), int.Parse(fields[2]), int.Parse(fields[3]));
+                        break;
+                    case "L":
+                        this.Lift();
+                        break;
+                    case "TAP":
+                        this.Tap(int.Parse(fields[1]), int.Parse(fields[2]));
+                        break;
+                    case "SP":
+                        this.SipPuff(int.Parse(fields[1]));
+                        break;
+                    case "PONG":
+                        this.pongReceived = true;
+                        break;
+                    case "READY":
+                        this.Info("The MCU has started.");
+                        break;
+                    case "INFO":
+                        this.numPadLeft.Value = decimal.Parse(fields[1]);
+                        this.numPadTop.Value = decimal.Parse(fields[2]);
+                        this.numPadRight.Value = decimal.Parse(fields[3]);
+                        this.numPadBottom.Value = decimal.Parse(fields[4]);
+                        this.Info("Device: " + string.Join(" ", fields, 5, fields.Length - 5));
+                        break;
+                }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException)
+            {
+                this.Info("Bad line from the device: " + line);
+            }
+        }
+
+        private void timerEcho_Tick(object sender, EventArgs e)
+        {
+            if (!this.pongReceived)
+            {
+                this.Log("No PONG from the device: connection lost.");
+                this.btnDisconnect_Click(sender, e);
+                return;
+            }
+            this.pongReceived = false;
+            this.Send("PING");
+        }
+
+        private void chkEnablePing_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkEnablePing);
+            this.pongReceived = true;
+            this.timerEcho.Enabled = this.chkEnablePing.Checked && this.serialPort1.IsOpen;
+        }
+
+        private void btnRequestDeviceInfo_Click(object sender, EventArgs e)
+        {
+            this.Send("INFO");
+        }
+
+        private void txtSerialCommand_Enter(object sender, EventArgs e)
+        {
+            this.AcceptButton = null; // Enter here sends the command instead of pressing Connect
+            if (this.txtSerialCommand.ForeColor == SystemColors.GrayText)
+            {
+                this.txtSerialCommand.Text = "";
+                this.txtSerialCommand.ForeColor = SystemColors.WindowText;
+                this.txtSerialCommand.Font = new Font(this.txtSerialCommand.Font, FontStyle.Regular);
+            }
+        }
+
+        private void txtSerialCommand_Leave(object sender, EventArgs e)
+        {
+            this.AcceptButton = this.btnConnect;
+            if (this.txtSerialCommand.Text == "")
+            {
+                this.txtSerialCommand.Text = this.serialCommandHint;
+                this.txtSerialCommand.ForeColor = SystemColors.GrayText;
+                this.txtSerialCommand.Font = new Font(this.txtSerialCommand.Font, FontStyle.Italic);
+            }
+        }
+
+        private void txtSerialCommand_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Return)
+            {
+                e.Handled = true;
+                if (this.Send(this.txtSerialCommand.Text))
+                {
+                    this.Log("> " + this.txtSerialCommand.Text);
+                    this.txtSerialCommand.Clear();
+                }
+            }
+        }
+
+        private void btnClearText_Click(object sender, EventArgs e)
+        {
+            this.txtLog.Clear();
+        }
+
+        private void txtLog_TextChanged(object sender, EventArgs e)
+        {
+            this.btnSaveTerminal.Enabled = this.txtLog.TextLength > 0;
+        }
+
+        private void btnSaveTerminal_Click(object sender, EventArgs e)
+        {
+            this.SaveText(this.txtLog.Text);
+        }
+
+        private void chkLogData_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkLogData);
+            this.logData.Clear();
+            this.btnDumpLog.Enabled = this.btnSaveLog.Enabled = this.chkLogData.Checked;
+        }
+
+        private void btnDumpLog_Click(object sender, EventArgs e)
+        {
+            this.txtLog.AppendText(this.logData.ToString());
+        }
+
+        private void btnSaveLog_Click(object sender, EventArgs e)
+        {
+            this.SaveText(this.logData.ToString());
+        }
+
+        private void SaveText(string text)
+        {
+            if (this.saveFileDialog1.ShowDialog(this) == DialogResult.OK)
+            {
+                File.WriteAllText(this.saveFileDialog1.FileName, text);
+            }
+        }
+
+        #endregion
+
+        #region Touchpad
+
+        private void Touch(int x, int y, int z)
+        {
+            this.glideId++;
+            bool start = !this.touching;
+            if (start)
+            {
+                this.touching = true;
+                this.cursorMoves.Clear();
+                this.scrolling = this.chkLowerRightTapHoldScroll.Checked && this.timerDoubleTap.Enabled
+                    && this.LowerRight.Contains(this.firstTap) && this.LowerRight.Contains(x, y);
+                if (this.scrolling)
+                {
+                    this.timerDoubleTap.Stop();
+                    this.scrollY = y;
+                }
+            }
+            if (this.chkDisableEvents.Checked)
+            {
+            }
+            else if (this.scrolling)
+            {
+                this.ScrollBy(y);
+            }
+            else if (!this.chkUseTouchPad.Checked)
+            {
+                decimal left = this.numPadLeft.Value, top = this.numPadTop.Value;
+                this.inputSimulator.Mouse.MoveMouseTo((double)((x - left) * 65535 / (this.numPadRight.Value - left)), (double)((y - top) * 65535 / (this.numPadBottom.Value - top)));
+            }
+            else if (!start)
+            {
+                this.MoveCursor(x - this.touchX, y - this.touchY);
+            }
+            this.touchX = x;
+            this.touchY = y;
+            if (this.windowActive)
+            {
+                this.lblActiveX.Text = "X: " + x;
+                this.lblActiveY.Text = "Y: " + y;
+                this.lblActiveZ.Text = "Z: " + z;
+                this.picTouchPad.Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// Moves the cursor by a quarter of the raw change, boosted on each axis while acceleration is on.
+        /// </summary>
+        private void MoveCursor(int dx, int dy)
+        {
+            double x = dx / 4.0, y = dy / 4.0;
+            if (this.accelerationOn)
+            {
+                x *= 1 + Math.Abs(dx) * (double)this.numXAcceleration.Value / 100;
+                y *= 1 + Math.Abs(dy) * (double)this.numYAcceleration.Value / 100;
+            }
+            int px = (int)Math.Round(x), py = (int)Math.Round(y);
+            if (px != 0 || py != 0)
+            {
+                this.inputSimulator.Mouse.MoveMouseBy(px, py);
+                this.cursorMoves.Add(new long[] { DateTime.Now.Ticks, px, py });
+            }
+        }
+
+        /// <summary>
+        /// Turns the wheel by Scroll Ticks for every Scroll Threshold of vertical travel: finger down, scroll down.
+        /// </summary>
+        private void ScrollBy(int y)
+        {
+            int threshold = (int)this.numScrollThreshold.Value;
+            while (Math.Abs(y - this.scrollY) >= threshold)
+            {
+                int down = Math.Sign(y - this.scrollY);
+                this.scrollY += down * threshold;
+                this.inputSimulator.Mouse.VerticalScroll(-down * (int)this.numScrollTicks.Value);
+                this.Info(down > 0 ? "Scroll down" : "Scroll up");
+            }
+        }
+
+        private void Lift()
+        {
+            this.touching = false;
+            if (this.windowActive)
+            {
+                this.picTouchPad.Invalidate();
+            }
+            if (this.chkEnableGlide.Checked && !this.chkDisableEvents.Checked)
+            {
+                this.Glide();
+            }
+        }
+
+        /// <summary>
+        /// Lets the cursor glide on after a lift at the speed of its moves within the last Time Limit.
+        /// </summary>
+        private void Glide()
+        {
+            long limit = (long)this.numGlideTimeLimit.Value, since = DateTime.Now.Ticks - limit;
+            List<long[]> moves = this.cursorMoves.FindAll(m => m[0] >= since);
+            if (moves.Count == 0)
+            {
+                return;
+            }
+            double vx = moves.Sum(m => m[1]) * 10000.0 / limit, vy = moves.Sum(m => m[2]) * 10000.0 / limit;
+            double speed = (double)this.numGlideSpeed.Value, travelTime = (double)this.numGlideTimeToTravel.Value;
+            double distance = (double)this.numGlideDistance.Value, rate = (double)this.numGlideRate.Value;
+            decimal minDistance = this.accelerationOn ? this.numGlideMinProjDistanceAccelMode.Value : this.numGlideMinProjDistance.Value;
+            if (Math.Sqrt(vx * vx + vy * vy) * travelTime * distance < (double)minDistance)
+            {
+                return;
+            }
+            this.Info("Glide");
+            int id = ++this.glideId;
+            new Thread(() =>
+            {
+                for (double t = speed; t <= travelTime && id == this.glideId; t += speed)
+                {
+                    Thread.Sleep((int)speed);
+                    double step = speed * distance * Math.Pow(t / speed, rate);
+                    int gx = (int)Math.Round(vx * step), gy = (int)Math.Round(vy * step);
+                    if (id == this.glideId && (gx != 0 || gy != 0))
+                    {
+                        this.inputSimulator.Mouse.MoveMouseBy(gx, gy);
+                    }
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        private void Tap(int x, int y)
+        {
+            if (this.chkDisableEvents.Checked || this.scrolling)
+            {
+                return;
+            }
+            if (!this.timerDoubleTap.Enabled)
+            {
+                this.firstTap = new Point(x, y);
+                this.timerDoubleTap.Interval = (int)this.numTimer.Value;
+                this.timerDoubleTap.Start();
+                return;
+            }
+            this.timerDoubleTap.Stop();
+            if (this.UpperRight.Contains(x, y))
+            {
+                if (this.cboUpperRightAction.SelectedIndex == 0)
+                {
+                    this.accelerationOn = !this.accelerationOn;
+                    this.Info("Double tap: acceleration " + (this.accelerationOn ? "on" : "off"));
+                    return;
+                }
+                if (this.RunScript(this.txtUpperRightScript.Text, "Upper Right"))
+                {
+                    return;
+                }
+            }
+            else if (this.LowerRight.Contains(x, y) && !this.chkLowerRightTapHoldScroll.Checked && this.RunScript(this.txtLowerRightScript.Text, "Lower Right"))
+            {
+                return;
+            }
+            this.Info("Double tap");
+            this.inputSimulator.Mouse.LeftButtonDoubleClick();
+        }
+
+        private void timerDoubleTap_Tick(object sender, EventArgs e)
+        {
+            this.timerDoubleTap.Stop();
+            this.Info("Tap");
+            this.inputSimulator.Mouse.LeftButtonClick();
+        }
+
+        private void picTouchPad_Paint(object sender, PaintEventArgs e)
+        {
+            float left = (float)this.numPadLeft.Value, top = (float)this.numPadTop.Value;
+            float scaleX = this.picTouchPad.Width / ((float)this.numPadRight.Value - left);
+            float scaleY = this.picTouchPad.Height / ((float)this.numPadBottom.Value - top);
+            foreach (Rectangle region in new[] { this.UpperRight, this.LowerRight })
+            {
+                e.Graphics.DrawRectangle(Pens.White, (region.Left - left) * scaleX, (region.Top - top) * scaleY, region.Width * scaleX, region.Height * scaleY);
+            }
+            if (this.touching)
+            {
+                e.Graphics.FillEllipse(Brushes.Red, (this.touchX - left) * scaleX - 4, (this.touchY - top) * scaleY - 4, 8, 8);
+            }
+        }
+
+        private void rectNumChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting((Control)sender);
+            this.picTouchPad.Invalidate();
+        }
+
+        private void numPadBoundaryChange(object sender, EventArgs e)
+        {
+            this.StoreSetting((Control)sender);
+            this.picTouchPad.Invalidate();
+        }
+
+        private void chkUseTouchPad_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkUseTouchPad);
+        }
+
+        /// <summary>
+        /// CFG touch lift minForce maxForceChange tapTime tapDist scaling left top right bottom.
+        /// </summary>
+        private string ConfigCommand()
+        {
+            return string.Join(" ", "CFG", this.numTouchThreshold.Value, this.numLiftThreshold.Value, this.numMinPressure.Value, this.numMaxDelta.Value,
+                this.numSingleTapTimeout.Value / 8, this.numTapMaxDistance.Value / 2, this.chkLogicalScaling.Checked ? 1 : 0,
+                this.numScaledLeft.Value, this.numScaledTop.Value, this.numScaledRight.Value, this.numScaledBottom.Value);
+        }
+
+        private void btnTouchpadApply_Click(object sender, EventArgs e)
+        {
+            this.Send(this.ConfigCommand());
+        }
+
+        private void numADCGain_ValueChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.numADCGain);
+            if (!this.loading)
+            {
+                this.timerADCGain.Stop();
+                this.timerADCGain.Start();
+            }
+        }
+
+        private void timerADCGain_Tick(object sender, EventArgs e)
+        {
+            this.timerADCGain.Stop();
+            this.Send("GAIN " + this.numADCGain.Value);
+        }
+
+        private void numSingleTapTimeout_ValueChanged(object sender, EventArgs e)
+        {
+            this.SnapToStep(this.numSingleTapTimeout, 8);
+        }
+
+        private void numTapMaxDistance_ValueChanged(object sender, EventArgs e)
+        {
+            this.SnapToStep(this.numTapMaxDistance, 2);
+        }
+
+        private void SnapToStep(NumericUpDown num, int step)
+        {
+            decimal snapped = Math.Round(num.Value / step) * step;
+            if (snapped != num.Value)
+            {
+                num.Value = snapped;
+                return;
+            }
+            this.StoreSetting(num);
+        }
+
+        private void chkLogicalScaling_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkLogicalScaling);
+            this.numScaledLeft.Enabled = this.numScaledTop.Enabled = this.numScaledRight.Enabled = this.numScaledBottom.Enabled = this.chkLogicalScaling.Checked;
+        }
+
+        private void chkEnableGlide_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkEnableGlide);
+            foreach (NumericUpDown num in new[] { this.numGlideSpeed, this.numGlideTimeToTravel, this.numGlideTimeLimit, this.numGlideRate, this.numGlideDistance, this.numGlideMinProjDistance, this.numGlideMinProjDistanceAccelMode })
+            {
+                num.Enabled = this.chkEnableGlide.Checked;
+            }
+        }
+
+        #endregion
+
+        #region Scripts
+
+        /// <summary>
+        /// Hands a script to StrokesPlus.net as its one argument; false when there is no script.
+        /// </summary>
+        private bool RunScript(string script, string name)
+        {
+            if (string.IsNullOrEmpty(script))
+            {
+                return false;
+            }
+            try
+            {
+                // quotes escaped, and the backslashes before them, as a Windows command line reads them
+                string argument = Regex.Replace(Regex.Replace(script, @"(\\*)""", @"$1$1\"""), @"(\\+)$", "$1$1");
+                Process.Start(Properties.Settings.Default.StrokesPlusPath, "\"--script=" + argument + "\"");
+                this.Info("Ran the " + name + " script.");
+            }
+            catch (Exception ex)
+            {
+                this.Log("Could not run the " + name + " script: " + ex.Message);
+            }
+            return true;
+        }
+
+        private void TestScript(string script, string name)
+        {
+            if (!this.RunScript(script, name))
+            {
+                MessageBox.Show("The " + name + " script is empty.", "Test Script", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void cboUpperRightAction_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.cboUpperRightAction);
+            this.txtUpperRightScript.Enabled = this.btnUpperRightScriptTest.Enabled = this.cboUpperRightAction.SelectedIndex == 1;
+        }
+
+        private void txtUpperRightScript_TextChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.txtUpperRightScript);
+        }
+
+        private void btnUpperRightScriptTest_Click(object sender, EventArgs e)
+        {
+            this.TestScript(this.txtUpperRightScript.Text, "Upper Right");
+        }
+
+        private void chkLowerRightTapHoldScroll_CheckedChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.chkLowerRightTapHoldScroll);
+            this.numScrollTicks.Enabled = this.numScrollThreshold.Enabled = this.chkLowerRightTapHoldScroll.Checked;
+            this.txtLowerRightScript.Enabled = this.btnLowerRightTestScript.Enabled = !this.chkLowerRightTapHoldScroll.Checked;
+        }
+
+        private void txtLowerRightScript_TextChanged(object sender, EventArgs e)
+        {
+            this.StoreSetting(this.txtLowerRightScript);
+        }
+
+        private void btnLowerRightTestScript_Click(object sender, EventArgs e)
+        {
+            this.TestScript(this.txtLowerRightScript.Text, "Lower Right");
+        }
+
+        #endregion
+
+        #region Sip & Puff
+
+        private void SipPuff(int pressure)
+        {
+            string input = pressure <= -this.numSipThreshold.Value ? "Sip" : pressure >= this.numPuffThreshold.Value ? "Puff" : null;
+            if (this.chkDisableEvents.Checked || input == this.breath)
+            {
+                return;
+            }
+            this.breath = input;
+            this.timerSipPuffWait.Stop();
+            if (input != null)
+            {
+                this.timerSipPuffWait.Interval = (int)this.numSipPuffWait.Value;
+                this.timerSipPuffWait.Start();
+            }
+        }
+
+        /// <summary>
+        /// The breath was held for Detect Duration: it counts.
+        /// </summary>
+        private void timerSipPuffWait_Tick(object sender, EventArgs e)
+        {
+            this.timerSipPuffWait.Stop();
+            this.Info(this.breath);
+            if (this.activeAction != null)
+            {
+                this.RunSipPuffScript(this.activeAction, this.breath == "Sip" ? this.activeAction.ActiveSipScript : this.activeAction.ActivePuffScript, this.breath);
+                this.timerSipPuffActiveTimeout.Stop();
+                this.timerSipPuffActiveTimeout.Start();
+                return;
+            }
+            this.sipPuffSequence.Add(this.breath);
+            this.timerSipPuffFinished.Stop();
+            this.timerSipPuffFinished.Interval = (int)this.numSipPuffTimeout.Value;
+            this.timerSipPuffFinished.Start();
+        }
+
+        /// <summary>
+        /// No more breaths within Detect Timeout: the sequence is complete.
+        /// </summary>
+        private void timerSipPuffFinished_Tick(object sender, EventArgs e)
+        {
+            this.timerSipPuffFinished.Stop();
+            string sequence = string.Join(",", this.sipPuffSequence);
+            this.sipPuffSequence.Clear();
+            SipPuffAction action = Properties.Settings.Default.SipPuffActions.Find(a => a.Sequence == sequence);
+            if (action == null)
+            {
+                this.Info("no action for " + sequence.Replace(",", ", "));
+                return;
+            }
+            this.RunSipPuffScript(action, action.InitialScript, "");
+            if (action.Active)
+            {
+                this.activeAction = action;
+                this.timerSipPuffActiveTimeout.Interval = (int)this.numSipPuffActiveTimeout.Value;
+                this.timerSipPuffActiveTimeout.Start();
+            }
+        }
+
+        private void timerSipPuffActiveTimeout_Tick(object sender, EventArgs e)
+        {
+            this.timerSipPuffActiveTimeout.Stop();
+            this.Info(this.activeAction.Name + " is no longer active.");
+            this.activeAction = null;
+        }
+
+        private void RunSipPuffScript(SipPuffAction action, string script, string input)
+        {
+            if (!string.IsNullOrEmpty(script))
+            {
+                this.RunScript("var sipPuffName = \"" + action.Name.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\";\r\n"
+                    + "var sipPuffSequence = \"" + action.Sequence + "\";\r\n"
+                    + "var sipPuffInput = \"" + input + "\";\r\n" + script, action.Name);
+            }
+        }
+
+        private void btnSipPuffNewAction_Click(object sender, EventArgs e)
+        {
+            ListViewItem item = this.lvSipPuffActions.Items.Add("New Action");
+            item.Tag = new SipPuffAction { Name = "New Action", Sequence = "" };
+            item.Selected = true;
+        }
+
+        private void lvSipPuffActions_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
+        {
+            if (e.IsSelected)
+            {
+                SipPuffAction action = (SipPuffAction)e.Item.Tag;
+                this.txtSipPuffActionName.Text = action.Name;
+                this.lstSipPuffDirectionsSequence.Items.Clear();
+                if (action.Sequence != "")
+                {
+                    this.lstSipPuffDirectionsSequence.Items.AddRange(action.Sequence.Split(','));
+                }
+                this.chkSipPuffActionActive.Checked = action.Active;
+                this.txtSipPuffInitialScript.Text = action.InitialScript;
+                this.txtSipPuffActiveSipScript.Text = action.ActiveSipScript;
+                this.txtSipPuffActivePuffScript.Text = action.ActivePuffScript;
+            }
+        }
+
+        private void lvSipPuffActions_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.pnlSipPuffAction.Visible = this.SelectedAction != null;
+        }
+
+        private void txtSipPuffActionName_TextChanged(object sender, EventArgs e)
+        {
+            if (this.SelectedAction != null)
+            {
+                this.SelectedAction.Text = this.txtSipPuffActionName.Text;
+            }
+        }
+
+        private void linkAddSip_Click(object sender, EventArgs e)
+        {
+            this.lstSipPuffDirectionsSequence.Items.Add("Sip");
+        }
+
+        private void linkAddPuff_Click(object sender, EventArgs e)
+        {
+            this.lstSipPuffDirectionsSequence.Items.Add("Puff");
+        }
+
+        private void linkSipPuffActionDirectionsClear_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.lstSipPuffDirectionsSequence.Items.Clear();
+        }
+
+        private void btnSipPuffSave_Click(object sender, EventArgs e)
+        {
+            ListViewItem item = this.SelectedAction;
+            string name = this.txtSipPuffActionName.Text.Trim();
+            string sequence = string.Join(",", this.lstSipPuffDirectionsSequence.Items.Cast<string>());
+            SipPuffAction other = Properties.Settings.Default.SipPuffActions.Find(a => a.Sequence == sequence && a != item.Tag);
+            string problem = name == "" ? "Please give the action a name."
+                : sequence == "" ? "Please add at least one sip or puff."
+                : other != null ? "The action \"" + other.Name + "\" already has this sequence." : null;
+            if (problem != null)
+            {
+                MessageBox.Show(problem, "Sip & Puff", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            SipPuffAction action = (SipPuffAction)item.Tag;
+            action.Name = name;
+            action.Sequence = sequence;
+            action.Active = this.chkSipPuffActionActive.Checked;
+            action.InitialScript = this.txtSipPuffInitialScript.Text;
+            action.ActiveSipScript = this.txtSipPuffActiveSipScript.Text;
+            action.ActivePuffScript = this.txtSipPuffActivePuffScript.Text;
+            item.Text = name;
+            this.StoreActions();
+        }
+
+        private void btnSipPuffActionDelete_Click(object sender, EventArgs e)
+        {
+            if (this.SelectedAction != null)
+            {
+                this.lvSipPuffActions.Items.Remove(this.SelectedAction);
+                this.StoreActions();
+            }
+        }
+
+        /// <summary>
+        /// Keeps the saved actions (those with a sequence) in the user settings.
+        /// </summary>
+        private void StoreActions()
+        {
+            Properties.Settings.Default.SipPuffActions = this.lvSipPuffActions.Items.Cast<ListViewItem>()
+                .Select(i => (SipPuffAction)i.Tag).Where(a => a.Sequence != "").ToList();
+        }
+
+        #endregion
     }
 }
