@@ -73,6 +73,28 @@ namespace AllThumbs.Tests
             Pump(200);
         }
 
+        /// <summary>
+        /// Does something that shows a message box, and returns the box's text once closed (null: no box).
+        /// </summary>
+        public static string MessageFrom(Action action)
+        {
+            string message = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    message = box.Text;
+                    box.Close();
+                }
+            };
+            timer.Start();
+            action();
+            Pump(300);
+            timer.Dispose();
+            return message;
+        }
+
         public static bool WaitUntil(Func<bool> condition, int milliseconds = 5000)
         {
             Stopwatch watch = Stopwatch.StartNew();
@@ -152,9 +174,9 @@ namespace AllThumbs.Tests
             this.process.StandardInput.Flush();
         }
 
-        public bool Got(string command)
+        public bool Got(string command, int milliseconds = 5000)
         {
-            return Window.WaitUntil(() => this.Received.Contains(command));
+            return Window.WaitUntil(() => this.Received.Contains(command), milliseconds);
         }
 
         public void Dispose()
