@@ -144,6 +144,7 @@ namespace AllThumbs.Tests
                     Assert.Equal(0, target.Clicks + target.DoubleClicks);
                 }
                 window.Get<CheckBox>("chkDisableEvents").Checked = false;
+                window.Form.Activate();
                 Cursor.Position = new Point(300, 300);
                 device.Play("T 1000 1000 50", "T 1100 1040 70", "L");
                 Assert.True(Window.WaitUntil(() => Cursor.Position == new Point(575, 338)));
