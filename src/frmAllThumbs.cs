@@ -2900,9 +2900,15 @@ namespace AllThumbs
             this.StoreSetting(this.chkShowSerialData);
             this.StoreSetting(this.chkShowInfo);
             this.StoreSetting(this.chkDisableEvents);
+            // Mono saves a setting left at its default as an empty value, which reads back as "" for a string
+            foreach (SettingsPropertyValue value in Properties.Settings.Default.PropertyValues)
+            {
+                value.PropertyValue = value.PropertyValue;
+            }
             Properties.Settings.Default.Save();
             this.glideId++;
             this.serialPort1.Close();
+            this.notifyIcon1.Dispose(); // Mono's NotifyIcon is not in components, and fails when finalized at exit
         }
 
         private void chkMinimizeToTray_CheckedChanged(object sender, EventArgs e)

@@ -8,6 +8,7 @@ reads on standard input ("wait N" pauses N ms) and quits at the end of its input
 Mono's SerialPort needs ptyshim.so (ptyshim.c beside this file) preloaded to open the pty.
 """
 import os
+import signal
 import sys
 import threading
 import time
@@ -43,6 +44,8 @@ def answer():
 
 
 threading.Thread(target=answer, daemon=True).start()
+for stop in (signal.SIGTERM, signal.SIGHUP):
+    signal.signal(stop, lambda *_: sys.exit(0))  # so that the link goes too
 try:
     for line in sys.stdin:
         line = line.strip()

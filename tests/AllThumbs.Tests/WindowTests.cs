@@ -39,6 +39,7 @@ namespace AllThumbs.Tests
                 Assert.True(window.Get<CheckBox>("chkMinimizeToTray").Checked);
                 Assert.True(window.Get<CheckBox>("chkShowInfo").Checked);
                 Assert.Equal("sp.Beep();", window.Get<TextBox>("txtLowerRightScript").Text);
+                Assert.Equal("Toggle Acceleration", window.Get<ComboBox>("cboUpperRightAction").SelectedItem);
             }
         }
     }
