@@ -2768,7 +2768,7 @@ namespace AllThumbs
 
         public frmAllThumbs()
         {
-            InitializeComponent();
+            this.InitializeComponent();
             this.serialCommandHint = this.txtSerialCommand.Text;
         }
 
@@ -2796,11 +2796,11 @@ namespace AllThumbs
             foreach (SettingsProperty setting in Properties.Settings.Default.Properties)
             {
                 Control[] found = this.Controls.Find(setting.Name, true);
-                object value = Properties.Settings.Default[setting.Name];
                 if (found.Length == 0)
                 {
                     continue;
                 }
+                object value = Properties.Settings.Default[setting.Name];
                 if (found[0] is NumericUpDown num)
                 {
                     num.Value = (decimal)value;
@@ -3266,6 +3266,7 @@ namespace AllThumbs
             }
             if (this.chkDisableEvents.Checked)
             {
+                // the display still follows
             }
             else if (this.scrolling)
             {
@@ -3439,8 +3440,7 @@ namespace AllThumbs
 
         private void numPadBoundaryChange(object sender, EventArgs e)
         {
-            this.StoreSetting((Control)sender);
-            this.picTouchPad.Invalidate();
+            this.rectNumChanged(sender, e);
         }
 
         private void chkUseTouchPad_CheckedChanged(object sender, EventArgs e)
