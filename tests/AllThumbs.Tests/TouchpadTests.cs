@@ -135,20 +135,22 @@ namespace AllThumbs.Tests
             {
                 window.Get<CheckBox>("chkDisableEvents").Checked = true;
                 window.Connect(device);
+                window.Form.Activate();
+                Assert.True(Window.WaitUntil(() => Form.ActiveForm == window.Form));
+                Cursor.Position = new Point(300, 300);
+                device.Play("T 1000 1000 50", "T 1100 1040 70", "L");
+                Assert.True(Window.WaitUntil(() => window.Get<Label>("lblActiveZ").Text == "Z: 70"));
+                Assert.Equal(new Point(300, 300), Cursor.Position);
                 using (Target target = new Target())
                 {
-                    Point cursor = Cursor.Position;
-                    device.Play("T 1000 1000 50", "T 1100 1040 70", "L", "TAP 1000 1000", "TAP 4000 600", "TAP 4000 600");
+                    device.Play("TAP 1000 1000", "TAP 4000 600", "TAP 4000 600");
                     Window.Pump(800);
-                    Assert.Equal(cursor, Cursor.Position);
                     Assert.Equal(0, target.Clicks + target.DoubleClicks);
                 }
                 window.Get<CheckBox>("chkDisableEvents").Checked = false;
-                window.Form.Activate();
                 Cursor.Position = new Point(300, 300);
                 device.Play("T 1000 1000 50", "T 1100 1040 70", "L");
                 Assert.True(Window.WaitUntil(() => Cursor.Position == new Point(575, 338)));
-                Assert.Equal("Z: 70", window.Get<Label>("lblActiveZ").Text);
             }
         }
 
