@@ -3004,6 +3004,7 @@ namespace AllThumbs
             {
                 this.serialPort1.PortName = this.cboCOMPort.Text;
                 this.serialPort1.DtrEnable = this.chkDtrEnabled.Checked;
+                this.serialBuffer.Clear(); // a line cut off when the last connection closed
                 this.serialPort1.Open();
             }
             catch (Exception ex)
