@@ -3351,7 +3351,7 @@ namespace AllThumbs
             {
                 return;
             }
-            double vx = moves.Sum(m => m[1]) * 10000.0 / limit, vy = moves.Sum(m => m[2]) * 10000.0 / limit;
+            double vx = moves.Sum(m => m[1]) * TimeSpan.TicksPerMillisecond / (double)limit, vy = moves.Sum(m => m[2]) * TimeSpan.TicksPerMillisecond / (double)limit;
             double speed = (double)this.numGlideSpeed.Value, travelTime = (double)this.numGlideTimeToTravel.Value;
             double distance = (double)this.numGlideDistance.Value, rate = (double)this.numGlideRate.Value;
             decimal minDistance = this.accelerationOn ? this.numGlideMinProjDistanceAccelMode.Value : this.numGlideMinProjDistance.Value;
